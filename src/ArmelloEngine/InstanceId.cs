@@ -19,9 +19,7 @@ namespace RaldeRa.ArmelloEngine
 
         public int CompareTo(InstanceId other)
         {
-            // Subtraction can overflow for ids far apart in value, which would give the wrong
-            // sign.
-            return _id - other._id;
+            return _id.CompareTo(other._id);
         }
 
         public override int GetHashCode()

@@ -1,4 +1,3 @@
-using RaldeRa.ArmelloEngine.Content;
 using System;
 using Newtonsoft.Json;
 

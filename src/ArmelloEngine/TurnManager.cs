@@ -4,9 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using RaldeRa.Common;
-using RaldeRa.ArmelloEngine.Content.Decks;
-using RaldeRa.ArmelloEngine.Content.Statuses;
-using GameScripts;
 
 namespace RaldeRa.ArmelloEngine
 {
@@ -441,8 +438,9 @@ namespace RaldeRa.ArmelloEngine
             IMessage<Message.TurnTakerRemove, ITurnTaker>.Send(turnTaker);
 
             int insertionIndex = _turnList.IndexOf(turnTaker.Id);
-            // Index 0 is excluded, so removing the first entry never moves the index below 0.
-            if (insertionIndex > 0 && insertionIndex <= _turnIndex)
+            // An entry removed at or before the current position shifts the current entry left,
+            // so the index follows it.
+            if (insertionIndex >= 0 && insertionIndex <= _turnIndex)
             {
                 _turnIndex--;
             }

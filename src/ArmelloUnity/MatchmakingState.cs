@@ -400,10 +400,16 @@ namespace RaldeRa.ArmelloUnity
             base.StateEnter();
 
             Matchmaking.Platform.SetFriendsGameStatus(StringTable.Strings.MP_MSG_STATUS_MATCHMAKING);
+
+            if (Matchmaking.IsPublic)
+            {
+                StartCoroutine(PublicSearchTimeout());
+            }
         }
 
         public override void StateExit()
         {
+            StopAllCoroutines();
             base.StateExit();
         }
 

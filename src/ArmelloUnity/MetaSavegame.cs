@@ -2,6 +2,7 @@ using System.IO;
 using UnityEngine;
 using RaldeRa.ArmelloEngine;
 using RaldeRa.UnityCommon;
+using RaldeRa.Common;
 
 
 namespace RaldeRa.ArmelloUnity

@@ -10,7 +10,7 @@ namespace RaldeRa.UnityCommon
 		/// Renaming a property leaves the text it returns unchanged, while editing a number
 		/// silently points it at another entry.
 		/// </summary>
-		public static class Strings
+		public static partial class Strings
 		{
 			/// <summary>
 			/// Properties are grouped by quest, and within a quest by action index 0 to 4, then the
