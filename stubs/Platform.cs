@@ -108,6 +108,7 @@ namespace PlatformServices
         {
             _rooms.Clear();
             _owned.Clear();
+            _nextRoomId = 1;
             _signInFrame = -1;
             _overlayFrame = -1;
             GameStatus = null;

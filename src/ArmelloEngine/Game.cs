@@ -46,12 +46,11 @@ namespace RaldeRa.ArmelloEngine
 
     public class Game
     {
-        public const int SaveVersion = 1;
+        private const int SaveVersion = 1;
 
         public static Game Instance { get; private set; }
 
         public GameMode GameMode { get; private set; }
-        public GameConfig GameConfig { get; private set; }
         public PrologueConfig PrologueConfig { get; private set; }
         public TurnManager TurnManager { get; private set; }
         public PlayerManager PlayerManager { get; private set; }
@@ -95,10 +94,9 @@ namespace RaldeRa.ArmelloEngine
             return TurnManager.GetTurnTaker(turnTakerId);
         }
 
-        private Game(GameMode gameMode, GameConfig gameConfig, PrologueConfig prologueConfig, TurnManager turnManager)
+        private Game(GameMode gameMode, PrologueConfig prologueConfig, TurnManager turnManager)
         {
             GameMode = gameMode;
-            GameConfig = gameConfig;
             PrologueConfig = prologueConfig;
             TurnManager = turnManager;
             PlayerManager = new PlayerManager();
@@ -116,7 +114,7 @@ namespace RaldeRa.ArmelloEngine
         /// </summary>
         public static Game Create(GameMode gameMode, GameConfig gameConfig, PrologueConfig prologueConfig)
         {
-            Game game = new Game(gameMode, gameConfig, prologueConfig, new TurnManager());
+            Game game = new Game(gameMode, prologueConfig, new TurnManager());
 
             if (gameMode == GameMode.Multiplayer && PhotonNetwork.inRoom)
             {
@@ -253,7 +251,7 @@ namespace RaldeRa.ArmelloEngine
             stream.Position += header.UnitySize;
 
             EngineSaveData engineSaveData = Deserialize<EngineSaveData>(new MemoryStream(engineBytes), binary);
-            Game game = new Game(gameMode, gameConfig, prologueConfig, engineSaveData.TurnManager);
+            Game game = new Game(gameMode, prologueConfig, engineSaveData.TurnManager);
             foreach (SavedPlayer savedPlayer in engineSaveData.Players)
             {
                 Player player = savedPlayer.Kind == typeof(AIPlayer).Name ? new AIPlayer(savedPlayer.Id, new AIConfig())

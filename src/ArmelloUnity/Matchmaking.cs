@@ -44,7 +44,12 @@ namespace RaldeRa.ArmelloUnity
         public MatchmakingPlatform Platform { get; private set; }
         public MatchmakingPlayers Players { get; private set; }
         public PhotonView NetworkView { get; private set; }
-        public bool IsPublic { get; private set; }
+        /// <summary>The room chosen or joined is public; a friend's room is not, however it was made.</summary>
+        public bool IsPublic
+        {
+            get { return Players.IsJoinedPublic; }
+            private set { Players.IsJoinedPublic = value; }
+        }
 
         public bool IsMasterClient { get { return PhotonNetwork.isMasterClient; } }
         public bool IsRoomFull { get { return NumPlayers >= MaxPlayers; } }
@@ -121,7 +126,6 @@ namespace RaldeRa.ArmelloUnity
         {
             yield return StartCoroutine(JoinLobbyCoroutine());
 
-            Players.IsJoinedPublic = true;
             _randomJoinFailed = false;
             PhotonNetwork.JoinRandomRoom();
             while (!PhotonNetwork.inRoom && !_randomJoinFailed)
