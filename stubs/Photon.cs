@@ -216,11 +216,7 @@ public static class PhotonNetwork
                 return;
             }
 
-            Room created = PhotonServer.CreateRoom(roomName ?? Guid.NewGuid().ToString(), roomOptions);
-            PhotonServer.Seat(created, player);
-            insideLobby = false;
-            EngineHost.Broadcast("OnCreatedRoom");
-            EngineHost.Broadcast("OnJoinedRoom");
+            CreateAndJoin(roomName ?? Guid.NewGuid().ToString(), roomOptions);
         });
         return true;
     }
@@ -241,10 +237,7 @@ public static class PhotonNetwork
             }
             else
             {
-                PhotonServer.Seat(PhotonServer.CreateRoom(roomName, roomOptions), player);
-                insideLobby = false;
-                EngineHost.Broadcast("OnCreatedRoom");
-                EngineHost.Broadcast("OnJoinedRoom");
+                CreateAndJoin(roomName, roomOptions);
             }
         });
         return true;
@@ -312,6 +305,14 @@ public static class PhotonNetwork
         connected = false;
         _connecting = false;
         insideLobby = false;
+    }
+
+    private static void CreateAndJoin(string roomName, RoomOptions roomOptions)
+    {
+        PhotonServer.Seat(PhotonServer.CreateRoom(roomName, roomOptions), player);
+        insideLobby = false;
+        EngineHost.Broadcast("OnCreatedRoom");
+        EngineHost.Broadcast("OnJoinedRoom");
     }
 
     private static void Join(Room existing)
