@@ -342,7 +342,7 @@ namespace RaldeRa.ArmelloUnity
             // The room is created closed and only opened in Done, once the room is joined and the
             // platform room is set up, so no one can join half way.
             options.isOpen = false;
-            options.maxPlayers = 4;
+            options.maxPlayers = Matchmaking.MaxPlayers;
             if (!PhotonNetwork.CreateRoom(roomName, options, TypedLobby.Default))
             {
                 DisconnectWithError(StringTable.Strings.MP_MSG_ROOM_CREATE_FAIL);
@@ -576,7 +576,7 @@ namespace RaldeRa.ArmelloUnity
 
             RoomOptions options = new RoomOptions();
             options.isVisible = Matchmaking.IsPublic;
-            options.maxPlayers = 4;
+            options.maxPlayers = Matchmaking.MaxPlayers;
             if (!PhotonNetwork.JoinOrCreateRoom(roomName, options, TypedLobby.Default))
             {
                 DisconnectWithError(StringTable.Strings.MP_MSG_ROOM_JOIN_FAIL);

@@ -304,7 +304,7 @@ namespace RaldeRa.ArmelloUnity
 
         public void FillInDefaultAIPlayers()
         {
-            int numAIPlayers = 4 /* number of players */- Game.Instance.Players.Count;
+            int numAIPlayers = Matchmaking.MaxPlayers - Game.Instance.Players.Count;
 
             for (int i = 0; i < numAIPlayers; ++i)
             {
