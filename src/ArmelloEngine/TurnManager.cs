@@ -437,10 +437,10 @@ namespace RaldeRa.ArmelloEngine
         {
             IMessage<Message.TurnTakerRemove, ITurnTaker>.Send(turnTaker);
 
-            int insertionIndex = _turnList.IndexOf(turnTaker.Id);
+            int removalIndex = _turnList.IndexOf(turnTaker.Id);
             // An entry removed at or before the current position shifts the current entry left,
             // so the index follows it.
-            if (insertionIndex >= 0 && insertionIndex <= _turnIndex)
+            if (removalIndex >= 0 && removalIndex <= _turnIndex)
             {
                 _turnIndex--;
             }

@@ -187,7 +187,7 @@ namespace RaldeRa.ArmelloUnity
             List<HeroAsset> available = GetAvailableHerosNotSelected();
             available.Shuffle();
 
-            int res = 0;
+            int heroIndex = 0;
 
             foreach (Player player in Game.Instance.Players)
             {
@@ -196,7 +196,7 @@ namespace RaldeRa.ArmelloUnity
                     continue;
                 }
 
-                HeroAsset chosenHero = available[res];
+                HeroAsset chosenHero = available[heroIndex];
                 GameDatabaseAssetId clanId = chosenHero.HeroConfig.ClanAssetId;
 
                 var signets = MonoBehaviourSingleton<GameDatabaseManager>.Instance.GetLoadoutItemAssets(LoadoutItemType.Signet, clanId, false);
@@ -209,7 +209,7 @@ namespace RaldeRa.ArmelloUnity
                 player.PreGameConfig.ChosenSignetId = signetId;
 
                 SendChanged(player, player.PreGameConfig);
-                res++;
+                heroIndex++;
             }
         }
 
@@ -336,7 +336,7 @@ namespace RaldeRa.ArmelloUnity
             List<HeroAsset> available = GetAvailableHerosNotSelected();
             available.Shuffle();
 
-            int res = 0;
+            int heroIndex = 0;
 
             foreach (Player player in Game.Instance.Players)
             {
@@ -345,7 +345,7 @@ namespace RaldeRa.ArmelloUnity
                     continue;
                 }
 
-                HeroAsset chosenHero = available[res++];
+                HeroAsset chosenHero = available[heroIndex++];
                 HeroConfig heroConfig = chosenHero.HeroConfig;
                 GameDatabaseAssetId clanId = heroConfig.ClanAssetId;
 
