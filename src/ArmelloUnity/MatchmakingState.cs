@@ -106,7 +106,7 @@ namespace RaldeRa.ArmelloUnity
 
                 // One tick per real second; the remaining value is recomputed from the start time
                 // each pass, so a late tick does not stretch the countdown.
-                yield return StartCoroutine(RaldeRa.UnityCommon.Coroutines.WaitForRealSeconds(1.0f));
+                yield return StartCoroutine(Coroutines.WaitForRealSeconds(1.0f));
             }
         }
 
@@ -625,7 +625,7 @@ namespace RaldeRa.ArmelloUnity
         private IEnumerator JoinPlatformRoomCoroutine(object platformRoomId, Matchmaking.JoinAs joinAs)
         {
             // Any way of joining other than as a friend counts as public.
-            Matchmaking.Players.IsJoinedPublic = (joinAs != RaldeRa.ArmelloUnity.Matchmaking.JoinAs.Friend);
+            Matchmaking.Players.IsJoinedPublic = (joinAs != Matchmaking.JoinAs.Friend);
 
             Matchmaking.Platform.JoinPlatformRoom(platformRoomId);
 

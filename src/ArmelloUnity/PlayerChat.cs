@@ -40,10 +40,7 @@ namespace RaldeRa.ArmelloUnity
         [RPC]
         void ChatMessage(int sender, int message, int target)
         {
-            PlayerId senderPlayerId = (PlayerId)sender;
-            ChatMessage chatMessage = (ChatMessage)message;
-            PlayerId targetId = (PlayerId)target;
-            RaldeRa.Common.IMessage<Message.ChatMessageReceived, PlayerId, ChatMessage, PlayerId>.Send(senderPlayerId, chatMessage, targetId, LogTag.Network);
+            Message.ChatMessageReceived.Send((PlayerId)sender, (ChatMessage)message, (PlayerId)target, LogTag.Network);
         }
 
         public class Message

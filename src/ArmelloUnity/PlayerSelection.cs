@@ -10,7 +10,7 @@ using RaldeRa.Serialization;
 
 namespace RaldeRa.ArmelloUnity
 {
-    public class PlayerSelection: RaldeRa.ArmelloUnity.Replicator
+    public class PlayerSelection: Replicator
     {
 	    public bool IsPlayerSelectionLocked { get; set; }
         public List<DLCItem> CombinedPlayerDLC { get; set; }
